@@ -1,0 +1,22 @@
+using System;
+
+namespace Server {
+    public class StopCaptureEventArgs : EventArgs {
+        public StopCaptureEventArgs() : base() {
+        }
+    }
+
+    public class StopCaptureDelegate {
+        public event StopCaptureEventHandler handler;
+
+        /// <summary>
+        /// Raises handler with fresh empty args; nothing happens when no one has subscribed.
+        /// </summary>
+        public void RaiseMyEvent() {
+            if (handler != null) {
+                StopCaptureEventArgs args = new StopCaptureEventArgs();
+                handler(this, args);
+            }
+        }
+    }
+}
