@@ -6,6 +6,11 @@ namespace Server {
         }
     }
 
+    /// <summary>
+    /// 停止捕获事件的处理方法
+    /// </summary>
+    public delegate void StopCaptureEventHandler(object sender, StopCaptureEventArgs e);
+
     public class StopCaptureDelegate {
         public event StopCaptureEventHandler handler;
 
