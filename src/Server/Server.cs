@@ -213,11 +213,12 @@ namespace Server {
                 IChannel _channel = await bootstrap.BindAsync(new IPEndPoint(IPAddress.Any, 0));
                 // 环境变量BROADCAST_ADDRESS设置时，探测发往它而不是IPAddress.Broadcast
                 string broadcastAddress = Environment.GetEnvironmentVariable("BROADCAST_ADDRESS");
+                IPAddress broadcast = broadcastAddress != null ? IPAddress.Parse(broadcastAddress) : IPAddress.Broadcast;
                 // 从端口59010到59020这10个端口扫描，如果有扫描到，那么就表明已经有一个服务端打开了，而不需要本服务端再次打开
                 for (int port = 59010; port < 59020; port++) {
                     // IPAddress.Broadcast stays on the local segment; one probe goes to each port
                     // in the listening range.
-                    IPEndPoint endPoint = new IPEndPoint(broadcastAddress != null ? IPAddress.Parse(broadcastAddress) : IPAddress.Broadcast, port);
+                    IPEndPoint endPoint = new IPEndPoint(broadcast, port);
                     NetMessage netMessage = new NetMessage();
                     netMessage.Request = new NetMessageRequest();
                     netMessage.Request.ServerDiscoverRequest = new ServerDiscoverRequest();
