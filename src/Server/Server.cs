@@ -242,10 +242,11 @@ namespace Server {
             Console.WriteLine("窗口正在关闭中……");
             Singleton<PlayService>.Instance.Stop();
             // The handler returns to WinForms at this first await; the channel closes and
-            // Environment.Exit run afterwards as continuations.
-            await tcpServerChannel.CloseAsync();
-            await udpServerChannel.CloseAsync();
-            await eventLoopGroup.ShutdownGracefullyAsync(TimeSpan.FromMilliseconds(100), TimeSpan.FromSeconds(1));
+            // Environment.Exit run afterwards as continuations. Closed before the ports are
+            // bound, the channels and loop that are still null are skipped.
+            await (tcpServerChannel?.CloseAsync() ?? Task.CompletedTask);
+            await (udpServerChannel?.CloseAsync() ?? Task.CompletedTask);
+            await (eventLoopGroup?.ShutdownGracefullyAsync(TimeSpan.FromMilliseconds(100), TimeSpan.FromSeconds(1)) ?? Task.CompletedTask);
             Environment.Exit(0);
         }
 

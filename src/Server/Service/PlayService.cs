@@ -31,10 +31,10 @@ namespace Server.Service {
         }
 
         /// <summary>
-        /// 停止捕获
+        /// 停止捕获；初始化完毕前（停止播放回调还没有创建）什么也不做
         /// </summary>
         public void Stop() {
-            Server.instance.stopCaptureDelegate.RaiseMyEvent();
+            Server.instance.stopCaptureDelegate?.RaiseMyEvent();
         }
 
         /// <summary>
