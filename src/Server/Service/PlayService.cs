@@ -73,7 +73,7 @@ namespace Server.Service {
                 context.WriteAndFlushAsync(new NetMessage { Response = new NetMessageResponse { PlayStopResponse = new PlayStopResponse() } });
             }
             if (noPlayer) {
-                Server.instance.stopCaptureDelegate.RaiseMyEvent();
+                Stop();
             }
         }
 
