@@ -90,7 +90,7 @@ namespace Server {
             while (true) {
                 // 如果端口超过了59019，说明池子中已经没有端口可用了
                 if (port >= 59020) {
-                    MessageBox.Show(string.Format("端口 59010 - 59019 都被占用了，无法启用应用"), "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show("端口 59010 - 59019 都被占用了，无法启用应用", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     // Ends the process, so the loop never tries a port past 59019.
                     Environment.Exit(-1);
                 }
@@ -140,7 +140,7 @@ namespace Server {
                 }
             }
             // port is the one that both channels are bound to.
-            AddTextToLog(string.Format("{0}正在监听端口{1}", Environment.NewLine, port)); ;
+            AddTextToLog(string.Format("{0}正在监听端口{1}", Environment.NewLine, port));
         }
 
         /// <summary>
