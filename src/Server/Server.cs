@@ -178,22 +178,21 @@ namespace Server {
             // Must be set before StartWork, because NetMessageHandler reads it on every connect
             // and disconnect.
             instance = this;
-                AddTextToLog(Environment.NewLine + "正在检测应用是否已经打开……");
-                await CheckIsAlreadyOpened();
-                // Created before StartWork so that connect and disconnect messages have a handler
-                // to reach the log.
-                notifyUIDelegate = new NotifyUIDelegate();
-                notifyUIDelegate.handler += MyEventHandler;
-                stopCaptureDelegate = new StopCaptureDelegate();
-                AddTextToLog(Environment.NewLine + "应用初始化完毕");
-                // StartWork is async void and not awaited, so the services below start while the
-                // ports may still be binding.
-                StartWork();
-                Singleton<PlayService>.Instance.Start();
-                Singleton<HeatBeatService>.Instance.Start();
-                Singleton<RecordService>.Instance.Start();
-                Singleton<TimestampService>.Instance.Start();
-
+            AddTextToLog(Environment.NewLine + "正在检测应用是否已经打开……");
+            await CheckIsAlreadyOpened();
+            // Created before StartWork so that connect and disconnect messages have a handler
+            // to reach the log.
+            notifyUIDelegate = new NotifyUIDelegate();
+            notifyUIDelegate.handler += MyEventHandler;
+            stopCaptureDelegate = new StopCaptureDelegate();
+            AddTextToLog(Environment.NewLine + "应用初始化完毕");
+            // StartWork is async void and not awaited, so the services below start while the
+            // ports may still be binding.
+            StartWork();
+            Singleton<PlayService>.Instance.Start();
+            Singleton<HeatBeatService>.Instance.Start();
+            Singleton<RecordService>.Instance.Start();
+            Singleton<TimestampService>.Instance.Start();
         }
 
         /// <summary>
