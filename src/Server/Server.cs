@@ -209,7 +209,7 @@ namespace Server {
                     .Handler(new BroadcastChannelInitializer());
 
                 // Port 0 lets the OS choose any free local port for the probe.
-                IChannel _channel = await bootstrap.BindAsync(new IPEndPoint(IPAddress.Any, 0));
+                IChannel channel = await bootstrap.BindAsync(new IPEndPoint(IPAddress.Any, 0));
                 // 环境变量BROADCAST_ADDRESS设置时，探测发往它而不是IPAddress.Broadcast
                 string broadcastAddress = Environment.GetEnvironmentVariable("BROADCAST_ADDRESS");
                 IPAddress broadcast = broadcastAddress != null ? IPAddress.Parse(broadcastAddress) : IPAddress.Broadcast;
@@ -223,12 +223,12 @@ namespace Server {
                     netMessage.Request.ServerDiscoverRequest = new ServerDiscoverRequest();
                     byte[] bytes = netMessage.ToByteArray();
                     DatagramPacket packet = new DatagramPacket(Unpooled.CopiedBuffer(bytes), endPoint);
-                    await _channel.WriteAndFlushAsync(packet);
+                    await channel.WriteAndFlushAsync(packet);
                 }
                 // Replies can only be received during this one-second window, before the channel
                 // closes.
                 await Task.Delay(1000);
-                await _channel.CloseAsync();
+                await channel.CloseAsync();
             } finally {
                 // Runs even when binding or sending throws; the shutdown is started but not
                 // awaited.
