@@ -2,7 +2,7 @@ using System;
 
 namespace Server {
     public class StopCaptureEventArgs : EventArgs {
-        public StopCaptureEventArgs() : base() {
+        public StopCaptureEventArgs() {
         }
     }
 
