@@ -7,12 +7,13 @@ using Xunit;
 namespace Server.Tests {
     public class CloseTests {
         /// <summary>
-        /// 子进程：打开服务端窗口，窗口一显示（还在检测应用是否已经打开）就关闭它
+        /// 子进程：打开服务端窗口，在加载时（检测应用是否已经打开刚开始，还没有发出探测）就关闭它，
+        /// 这样它不会和测试中的服务端互相探测到
         /// </summary>
         [STAThread]
         static void Main() {
             Server form = new Server();
-            form.Shown += (sender, e) => form.Close();
+            form.Load += (sender, e) => form.Close();
             Application.Run(form);
         }
 
